@@ -16,7 +16,7 @@ namespace DaoJiShi
         #region 变量……
         private Computer gComputer;
         private string gsMACAddress;
-        private bool gbRegistered;
+        internal static bool gbRegistered;
         /// <summary>
         /// This holds the 1-based number given to the most recently numbered row. It is recomputed
         /// from the item count on each use.

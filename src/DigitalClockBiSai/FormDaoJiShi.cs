@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SriClocks;
+using DaoJiShi;
 
 namespace DigitalClockBiSai
 {

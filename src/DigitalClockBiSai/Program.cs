@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Security.Principal;
 using System.Windows.Forms;
+using DaoJiShi;
 
 namespace DigitalClockBiSai
 {
