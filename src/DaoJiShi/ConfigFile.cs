@@ -31,16 +31,15 @@ namespace DaoJiShi
         {
             get
             {
-                //只按第一个“=”分开，值里面可以有“=”
                 List<string> listLines = ReadLines();
-                int nIndex = listLines.FindIndex(s => s.StartsWith(sKey + "=", StringComparison.Ordinal));
+                int nIndex = FindKey(listLines, sKey);
                 return nIndex >= 0 ? listLines[nIndex].Substring(sKey.Length + 1) : null;
             }
             set
             {
                 List<string> listLines = ReadLines();
                 string sNewLine = sKey + "=" + value;
-                int nIndex = listLines.FindIndex(s => s.StartsWith(sKey + "=", StringComparison.Ordinal));
+                int nIndex = FindKey(listLines, sKey);
                 if (nIndex >= 0)
                 {
                     listLines[nIndex] = sNewLine;
@@ -51,6 +50,12 @@ namespace DaoJiShi
                 }
                 File.WriteAllLines(fileName, listLines, new UTF8Encoding(false));
             }
+        }
+
+        //键所在的行：只按第一个“=”分开，值里面可以有“=”
+        private static int FindKey(List<string> listLines, string sKey)
+        {
+            return listLines.FindIndex(s => s.StartsWith(sKey + "=", StringComparison.Ordinal));
         }
 
         private List<string> ReadLines()

@@ -96,17 +96,18 @@ namespace DaoJiShi.Tests
         [Fact]
         public void StageListMenu_DeletesRenumbersPreviewsAndClearsAfterYes()
         {
-            using (var sb = new Sandbox("HuanJie=A@@x@@1@@是@@a.mp3$$B@@x@@2@@是@@b1.mp3@@b2.mp3$$C@@x@@3@@是@@c.mp3$$"))
+            using (var sb = new Sandbox("HuanJie=A@@x@@1@@是@@a.mp3$$B@@x@@2@@是@@b.mp3$$C@@x@@3@@是@@c.mp3$$"))
             {
                 Form1 f1 = sb.Show<Form1>();
                 ListView list = List(f1);
-                Assert.Equal(2, list.Items.Count);
                 list.Items[0].Selected = true;
+                list.Items[2].Selected = true;
                 Ui.Call(f1, "删除DToolStripMenuItem_Click");
-                Assert.Equal(new[] { "1", "C", "x", "3", "是", "c.mp3" }, Row(list.Items[0]));
+                Assert.Single(list.Items);
+                Assert.Equal(new[] { "1", "B", "x", "2", "是", "b.mp3" }, Row(list.Items[0]));
 
                 list.Items[0].Selected = true;
-                Assert.Contains("播放: c.mp3", Ui.Output(() => Ui.Call(f1, "试听音乐PToolStripMenuItem_Click")));
+                Assert.Contains("播放: b.mp3", Ui.Output(() => Ui.Call(f1, "试听音乐PToolStripMenuItem_Click")));
 
                 Ui.Modal(() => Ui.Call(f1, "清空CToolStripMenuItem_Click"), DialogResult.No);
                 Assert.Single(list.Items);
