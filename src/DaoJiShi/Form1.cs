@@ -125,9 +125,12 @@ namespace DaoJiShi
                     // so a name or path containing "@@" or "$$" loses that stage on the next load.
                     if (nLenXHJ == 5)
                     {
-                        // The seconds field must be an integer string, or Convert.ToInt32 throws
-                        // and the rest of the load is abandoned.
-                        nTimeTotal = System.Convert.ToInt32(arrayXiangHuanjie[2]);
+                        // A stage whose seconds field is not an integer string is dropped like a
+                        // malformed one, and the rest of the load goes on.
+                        if (!int.TryParse(arrayXiangHuanjie[2], out nTimeTotal))
+                        {
+                            continue;
+                        }
                         // Unregistered copies get both the display text and the seconds column
                         // rewritten, so the two stay consistent. For example, 300 seconds becomes
                         // "0小时2分钟0秒" and 120.
@@ -652,7 +655,7 @@ namespace DaoJiShi
             clrDlg.AllowFullOpen = true;
             clrDlg.FullOpen = true;
             clrDlg.ShowHelp = true;
-            clrDlg.Color = lblSetColor.ForeColor;
+            clrDlg.Color = lblSetColor.BackColor;
             if (clrDlg.ShowDialog() != DialogResult.Cancel)
             {
                 lblSetColor.BackColor = clrDlg.Color;
@@ -714,6 +717,10 @@ namespace DaoJiShi
                 {
                     pictureBoxBJ.ImageLocation = sImageFile;
                     pictureBoxBJ.SizeMode = PictureBoxSizeMode.StretchImage;
+                    if (this.BackgroundImage != null)
+                    {
+                        this.BackgroundImage.Dispose();
+                    }
                     this.BackgroundImage = Image.FromFile(sImageFile);
                     this.BackgroundImageLayout = ImageLayout.Stretch;
                     rbBackgroundPicture.Checked = true;
@@ -731,6 +738,10 @@ namespace DaoJiShi
             // The mode stays "Picture" with an empty path, so after a restart no image is loaded
             // while the picture option is selected.
             pictureBoxBJ.ImageLocation = null;
+            if (this.BackgroundImage != null)
+            {
+                this.BackgroundImage.Dispose();
+            }
             this.BackgroundImage = null;
             rbBackgroundPicture.Checked = true;
             cf["Background"] = "Picture";

@@ -74,6 +74,9 @@ namespace DaoJiShi
         //倒计时是否继续 
         Boolean gbJiXuDaoJiShi;
 
+        //数字变红之前的颜色，没有变红时为空
+        Color gColorTimeBak = Color.Empty;
+
         //窗体拖动  
         private Boolean bIsMouseDown = false;           //记录鼠标是否按下  
         /// <summary>
@@ -220,9 +223,12 @@ namespace DaoJiShi
                             //添加环节  
                             structHuanJie huanJie;
                             huanJie.sMingCheng = arrayH2[0];
-                            // A non-numeric duration throws here. The catch keeps the stages
-                            // already added and drops this one and every later one.
-                            huanJie.nTotalSecs = Convert.ToInt32(arrayH2[2]);
+                            // A stage whose duration is not an integer is skipped like a
+                            // malformed one; the later stages are still read.
+                            if (!int.TryParse(arrayH2[2], out huanJie.nTotalSecs))
+                            {
+                                continue;
+                            }
                             huanJie.sIsPlayMusic = arrayH2[3];
                             huanJie.sHuanJieMusic = arrayH2[4];
                             gListHuanJie.Add(huanJie);
@@ -432,6 +438,26 @@ namespace DaoJiShi
             lblTime.BackColor = Color.Transparent;
         }
 
+        //数字变红，先记下原来的颜色
+        private void SetTimeRed()
+        {
+            if (gColorTimeBak.IsEmpty)
+            {
+                gColorTimeBak = lblTime.ForeColor;
+            }
+            lblTime.ForeColor = Color.Red;
+        }
+
+        //恢复数字变红之前的颜色
+        private void RestoreTimeColor()
+        {
+            if (!gColorTimeBak.IsEmpty)
+            {
+                lblTime.ForeColor = gColorTimeBak;
+                gColorTimeBak = Color.Empty;
+            }
+        }
+
         private void UpdateMingChengAndTime()
         {
             // Guards against an empty list or an index past the end; nothing on screen changes
@@ -443,6 +469,7 @@ namespace DaoJiShi
 
             //更新环节
             lblTitle.Text = gListHuanJie[gnListIndex].sMingCheng;
+            RestoreTimeColor();
             // A stage named exactly "<空>" shows an empty title.
             if(gListHuanJie[gnListIndex].sMingCheng=="<空>")
             {
@@ -491,7 +518,7 @@ namespace DaoJiShi
                  }
                  if (gbTiXingRed == true && gnTotalSecsTiXing == gnTotalSecs)
                  {
-                    lblTime.ForeColor = Color.Red;
+                    SetTimeRed();
                  }
              }//end if
 
@@ -531,7 +558,7 @@ namespace DaoJiShi
                         {
                             if (gbFuShuRed)
                             {
-                                lblTime.ForeColor = Color.Red;
+                                SetTimeRed();
                             }
                         }
                     }
@@ -565,7 +592,7 @@ namespace DaoJiShi
                         {
                             if (gbFuShuRed)
                             {
-                                lblTime.ForeColor = Color.Red;
+                                SetTimeRed();
                             }
                         }
                     }//end else
@@ -723,7 +750,7 @@ namespace DaoJiShi
                         }
                         if (gbFuShuRed)
                         {
-                            lblTime.ForeColor = Color.Red;
+                            SetTimeRed();
                         }
                     }
                 }//end else
@@ -870,6 +897,7 @@ namespace DaoJiShi
 
                 //总时间 
                 gnTotalSecs = frm.TotalSecs;
+                frm.Dispose();
                 gnTotalSecsBak = gnTotalSecs;
                 //倒计时暂停
                 timer1.Enabled = false;
@@ -962,6 +990,8 @@ namespace DaoJiShi
             if (fd.ShowDialog() != DialogResult.Cancel)
             {
                 lblTime.Font = fd.Font;
+                lblTime.ForeColor = fd.Color;
+                gColorTimeBak = Color.Empty;
             }
         }//end function  
 
@@ -977,6 +1007,7 @@ namespace DaoJiShi
             if (cd.ShowDialog() != DialogResult.Cancel)
             {
                 lblTime.ForeColor = cd.Color;
+                gColorTimeBak = Color.Empty;
             }
         }//end function  
 
@@ -992,6 +1023,7 @@ namespace DaoJiShi
         //关闭保存位置信息
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
+            RestoreTimeColor();
             //标题位置
             cf["TitlePosition"] = lblTitle.Left.ToString() + "," + lblTitle.Top.ToString();
             //标题字体
@@ -1077,6 +1109,7 @@ namespace DaoJiShi
             if (fd.ShowDialog() != DialogResult.Cancel)
             {
                 lblTitle.Font = fd.Font;
+                lblTitle.ForeColor = fd.Color;
             }
         }
 

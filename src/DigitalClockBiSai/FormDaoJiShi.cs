@@ -129,14 +129,17 @@ namespace DigitalClockBiSai
 
                     // Stages in HuanJie are separated by "$$". Only those with exactly five
                     // "@@"-separated fields are kept. The second field is never read. The third is
-                    // the duration in seconds and must parse as an integer, or Convert.ToInt32
-                    // throws.
+                    // the duration in seconds; a stage whose duration is not an integer is skipped
+                    // like a malformed one.
                     if (aHuanJie.Count<string>() == 5)
                     {
                         structHuanJie str;
 
                         str.sMingCheng = aHuanJie[0];
-                        str.nTotalSecs = Convert.ToInt32(aHuanJie[2]);
+                        if (!int.TryParse(aHuanJie[2], out str.nTotalSecs))
+                        {
+                            continue;
+                        }
                         str.sIsPlayMusic = aHuanJie[3];
                         str.sHuanJieMusic = aHuanJie[4];
 
@@ -430,8 +433,9 @@ namespace DigitalClockBiSai
             {
                 // Skipping works only while the countdown is paused or stopped. It arms the
                 // two-step wait and runs its first step at once, so the next stage shows
-                // immediately and the following Space or click starts it.
-                if (!gbCountDownRun)
+                // immediately and the following Space or click starts it. At the last stage there
+                // is no next one, so the key does nothing.
+                if (!gbCountDownRun && gnListIndex < gnListCount - 1)
                 {
                     gnListIndex++;
                     gbDengDaiYongHuShouDong = true;
@@ -447,7 +451,7 @@ namespace DigitalClockBiSai
             //实例化一个字体对话框
             var fontDialog = new FontDialog();
             //设置当前字体对话框应当选中的字体，根据当前提示Label的字体来赋值
-            fontDialog.Font = this.labelCtrl1.Font;
+            fontDialog.Font = this.labelCtrl1.LabelFont;
 
             fontDialog.Color = this.labelCtrl1.LabelForeColor;
             fontDialog.AllowScriptChange = true;
@@ -458,6 +462,7 @@ namespace DigitalClockBiSai
             {
                 //设置font对象
                 this.labelCtrl1.LabelFont = fontDialog.Font;
+                this.labelCtrl1.LabelForeColor = fontDialog.Color;
             }
         }
 
@@ -468,7 +473,7 @@ namespace DigitalClockBiSai
             colorDialog.AllowFullOpen = true;
             colorDialog.FullOpen = true;
             colorDialog.ShowHelp = true;
-            colorDialog.Color = this.labelCtrl1.ForeColor;
+            colorDialog.Color = this.labelCtrl1.LabelForeColor;
             colorDialog.ShowDialog();
 
             this.labelCtrl1.LabelForeColor = colorDialog.Color;

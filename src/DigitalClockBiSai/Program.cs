@@ -29,7 +29,14 @@ namespace DigitalClockBiSai
                 ProcessStartInfo info = new ProcessStartInfo();
                 info.FileName = Application.ExecutablePath;
                 info.Verb = "runas";//以管理员权限打开，执行当前exe
-                Process.Start(info);
+                try
+                {
+                    Process.Start(info);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    //用户拒绝了管理员权限，直接退出
+                }
 
                 Application.Exit();
             }

@@ -65,13 +65,14 @@ namespace DaoJiShi.Tests
         }
 
         [Fact]
-        public void Opening_KeepsTheStagesBeforeABadDuration()
+        public void Opening_SkipsAStageWithABadDuration()
         {
             using (var sb = new Sandbox("HuanJie=A@@x@@2@@否@@$$坏@@x@@zz@@否@@$$C@@x@@3@@否@@$$"))
             {
                 Form2 f2 = sb.Show<Form2>();
+                Assert.Empty(Ui.Modal(() => Ui.Key(f2, Keys.Right)));
+                Assert.Equal("C", Title(f2));
                 Assert.Equal(new[] { "已经是最后一个环节！如果需要重置到第一个环节请按F10！" }, Ui.Modal(() => Ui.Key(f2, Keys.Right)));
-                Assert.Equal("A", Title(f2));
             }
         }
 
@@ -122,6 +123,7 @@ namespace DaoJiShi.Tests
                 Assert.Equal("A", Title(f2));
                 Assert.Equal("00:02", Time(f2));
                 Assert.False(Running(f2));
+                Assert.Equal(Color.Blue, Ui.Get<Label>(f2, "lblTime").ForeColor);
             }
         }
 
@@ -146,6 +148,8 @@ namespace DaoJiShi.Tests
                 Assert.Equal(Color.Red, Ui.Get<Label>(f2, "lblTime").ForeColor);
                 Tick(f2, 75);
                 Assert.Equal("-01:15", Time(f2));
+                f2.Close();
+                Assert.Equal("Blue", sb.Config("TimeColor"));
             }
         }
 

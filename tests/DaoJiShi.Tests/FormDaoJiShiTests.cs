@@ -29,6 +29,22 @@ namespace DaoJiShi.Tests
         }
 
         [Fact]
+        public void RightAtTheLastStage_StaysThereAndTheCountdownEnds()
+        {
+            using (var sb = new Sandbox("HuanJie=甲@@x@@1@@否@@$$乙@@x@@1@@否@@$$", "ZiDong=1"))
+            {
+                FormDaoJiShi form = sb.Show<FormDaoJiShi>();
+                DigitalClockCtrl clock = Ui.Get<DigitalClockCtrl>(form, "digitalClockCtrl1");
+                Ui.Key(form, Keys.Right);
+                Assert.Equal("乙", Ui.Get<LabelCtrl>(form, "labelCtrl1").LabelText);
+                Ui.Key(form, Keys.Right);
+                Ui.Key(form, Keys.Space);
+                Assert.Equal(new[] { "所有环节全部结束!" }, Ui.Modal(() => Ui.WaitFor(() => clock.CountDownTimeLeft == 0, 3),
+                    onDialog: dialog => dialog.Close()));
+            }
+        }
+
+        [Fact]
         public void NoStages_SaysSoAndShowsTheClock()
         {
             using (var sb = new Sandbox("HuanJie="))
