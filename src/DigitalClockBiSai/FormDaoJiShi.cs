@@ -120,7 +120,7 @@ namespace DigitalClockBiSai
           
             //环节列表
             string[] huanjies = cf["HuanJie"].Trim().Split(new[] { "$$" }, StringSplitOptions.None);
-            int huanjieCount = huanjies.Count<string>();
+            int huanjieCount = huanjies.Count();
             if (huanjieCount > 0)
             {
                 foreach (string huanjie in huanjies)
@@ -131,7 +131,7 @@ namespace DigitalClockBiSai
                     // "@@"-separated fields are kept. The second field is never read. The third is
                     // the duration in seconds; a stage whose duration is not an integer is skipped
                     // like a malformed one.
-                    if (aHuanJie.Count<string>() == 5)
+                    if (aHuanJie.Count() == 5)
                     {
                         structHuanJie str;
 
@@ -149,15 +149,15 @@ namespace DigitalClockBiSai
             }
 
             //是否自动开始
-            string zid = cf["ZiDong"];
+            string sZiDong = cf["ZiDong"];
             // A missing value or anything other than "0" means automatic start.
-            if (String.IsNullOrEmpty(zid))
+            if (String.IsNullOrEmpty(sZiDong))
             {
                 gbZiDong = true;
             }
             else
             {
-                if ("0" == zid)
+                if ("0" == sZiDong)
                 {
                     //手动开始
                     gbZiDong = false;
@@ -169,13 +169,13 @@ namespace DigitalClockBiSai
             }
 
             //音乐文件
-            string smb = cf["Music"];
-            if (!String.IsNullOrEmpty(smb))
+            string sMusic = cf["Music"];
+            if (!String.IsNullOrEmpty(sMusic))
             {
                 // The path is kept only if the file exists; otherwise gsMusicFile stays empty.
-                if (File.Exists(smb))
+                if (File.Exists(sMusic))
                 {
-                    gsMusicFile = smb;
+                    gsMusicFile = sMusic;
                 }
             }
 
@@ -484,7 +484,7 @@ namespace DigitalClockBiSai
             // The name row is a percent row, so a height of zero gives its space to the clock row.
             this.tableLayoutPanel1.RowStyles[0].Height = 0;
 
-            (labelCtrl1 as Control).Visible = false;
+            labelCtrl1.Visible = false;
         }
 
         //等待用户鼠标左键或空格键一下后 再开始显示倒计时
@@ -547,7 +547,7 @@ namespace DigitalClockBiSai
         {
             this.tableLayoutPanel1.RowStyles[0].Height = 0;
 
-            (labelCtrl1 as Control).Visible = false;
+            labelCtrl1.Visible = false;
         }
 
         private void 显示名称MToolStripMenuItem_Click(object sender, EventArgs e)
@@ -555,7 +555,7 @@ namespace DigitalClockBiSai
             // Twenty percent restores the designer's split with the 80-percent clock row.
             this.tableLayoutPanel1.RowStyles[0].Height = 20;
 
-            (labelCtrl1 as Control).Visible = true;
+            labelCtrl1.Visible = true;
         }
 
         private void MenuItemTopMost_Click(object sender, EventArgs e)
