@@ -470,22 +470,22 @@ namespace DaoJiShi
         private void btnXuanZeTiXing_Click(object sender, EventArgs e)
         {
             string sProgramePath = Application.StartupPath;
-            OpenFileDialog opnfDlgUpZip = new OpenFileDialog();
+            OpenFileDialog opnfDlg = new OpenFileDialog();
             string sLY = sProgramePath + @"\Music";
             if (System.IO.Directory.Exists(sLY))
             {
-                opnfDlgUpZip.InitialDirectory = sLY;
+                opnfDlg.InitialDirectory = sLY;
             }
             else
             {
-                opnfDlgUpZip.InitialDirectory = sProgramePath;
+                opnfDlg.InitialDirectory = sProgramePath;
             }
-            opnfDlgUpZip.Filter = "mp3-wav-wma|*.mp3;*.wav;*.wma|所有文件(*.*)|*.*";
-            opnfDlgUpZip.RestoreDirectory = true;
-            if (opnfDlgUpZip.ShowDialog() == DialogResult.OK)
+            opnfDlg.Filter = "mp3-wav-wma|*.mp3;*.wav;*.wma|所有文件(*.*)|*.*";
+            opnfDlg.RestoreDirectory = true;
+            if (opnfDlg.ShowDialog() == DialogResult.OK)
             {
-                textBoxMusicTiXing.Text = opnfDlgUpZip.FileName;
-                cf["MusicTiXing"] = opnfDlgUpZip.FileName;
+                textBoxMusicTiXing.Text = opnfDlg.FileName;
+                cf["MusicTiXing"] = opnfDlg.FileName;
                 // Choosing a reminder file also enables the reminder.
                 checkBoxPlayMusicTiXing.Checked = true;
             }
