@@ -1040,9 +1040,8 @@ namespace DaoJiShi
             //时间位置
             cf["TimePosition"] = lblTime.Left.ToString() + "," + lblTime.Top.ToString();
             //时间字体
-            FontConverter fc1 = new FontConverter();
-            String sSize = fc1.ConvertToString(lblTime.Font);
-            cf["TimeFont"] = sSize;
+            String sTimeFont = fc.ConvertToString(lblTime.Font);
+            cf["TimeFont"] = sTimeFont;
             //时间颜色
             String sTimeColor = ColorTranslator.ToHtml(lblTime.ForeColor);
             cf["TimeColor"] = sTimeColor;
